@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class DontDestroyVehicle : MonoBehaviour {
+	public static int vehicle;
+	public static int bandera;
+}
